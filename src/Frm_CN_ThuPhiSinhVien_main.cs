@@ -133,7 +133,24 @@ namespace KT_CN_ThuPhiSinhVien
 
         private void barButton_Nhap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            //Doc tap tin Excel, cac cot tim theo tieu de cot cua luoi
+            DataTable bang = LinhTinh.Excel.Nhap();
+            if (bang == null)
+                return;
+            QueriesTableAdapter them = new QueriesTableAdapter();
+            foreach (DataRow dong in bang.Rows)
+            {
+                try
+                {
+                    them.KeToan_ThuPhiSinhVien_insert(dong[colMaDangKy1.Caption].ToString(), dong[colMaSinhVien1.Caption].ToString(),
+                        Convert.ToDateTime(dong[colNgayDong1.Caption]), Convert.ToDecimal(dong[colDongTien1.Caption]));
+                }
+                catch
+                {
+                    MessageBox.Show(NgonNgu.KeToan.loiThem, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            Frm_CN_ThuPhiSinhVien_main_Load(sender, e);
         }
 
         private void gridControl1_Click(object sender, EventArgs e)
