@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KT_CN_ThuPhiSinhVien;
+using KT_CN_ThuPhiSinhVien.QLTDHDataSetTableAdapters;
+using MySqlConnector;
+using Xunit;
+
+// Chay tren MariaDB that (khoidong_db.sh), tung job qua form nhu designer noi day
+public class ThuPhiTests
+{
+    private Frm_CN_ThuPhiSinhVien_main f;
+
+    // Form chinh voi cac khoan thu (MaDangKy, MaSinhVien) cho truoc
+    private void MoForm(params string[] khoanThu)
+    {
+        f = new Frm_CN_ThuPhiSinhVien_main();
+        using (MySqlConnection kn = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
+        {
+            kn.Open();
+            new MySqlCommand("DELETE FROM ThuPhiSinhVien", kn).ExecuteNonQuery();
+        }
+        for (int i = 0; i < khoanThu.Length; i += 2)
+            new QueriesTableAdapter().KeToan_ThuPhiSinhVien_insert(khoanThu[i], khoanThu[i + 1], new DateTime(2026, 9, 1), 100000);
+        f.Show();
+        Application.DoEvents();
+    }
+
+    private T Truong<T>(object o, string ten)
+    {
+        return (T)o.GetType().GetField(ten, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    private void Bam(string nut)
+    {
+        Truong<DevExpress.XtraBars.BarItem>(f, nut).PerformClick();
+        Application.DoEvents();
+    }
+
+    private DevExpress.XtraGrid.GridControl Luoi { get { return Truong<DevExpress.XtraGrid.GridControl>(f, "gridControl1"); } }
+
+    private static List<string[]> TrongDB()
+    {
+        QLTDHDataSet ds = new QLTDHDataSet();
+        new KeToan_ThuHocPhi_selectTableAdapter().Fill(ds.KeToan_ThuHocPhi_select);
+        return ds.KeToan_ThuHocPhi_select.Select().Select(r => new[] { r[0].ToString(), r[1].ToString() }).ToList();
+    }
+
+    // Moi buoc lam tren hop thoai moi hien len tren cung (Mono ve hop thoai bang Form); ghi lai chu cua chung
+    private readonly List<string> daThay = new List<string>();
+    private void TraLoi(params Action<Form>[] buoc)
+    {
+        Queue<Action<Form>> con = new Queue<Action<Form>>(buoc);
+        Form daLam = null;
+        Timer t = new Timer { Interval = 300 };
+        t.Tick += (s, e) =>
+        {
+            Form tren = Application.OpenForms.Cast<Form>().Last();
+            if (tren == f || tren == daLam || con.Count == 0)
+                return;
+            daLam = tren;
+            daThay.Add(tren.Text + "|" + string.Join("|", tren.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(tren))));
+            con.Dequeue()(tren);
+        };
+        t.Start();
+    }
+
+    private static Action<Form> Nut(string chu)
+    {
+        return d => d.Controls.Cast<Control>().OfType<Button>().First(b => b.Text.Replace("&", "") == chu).PerformClick();
+    }
+
+    [Fact]
+    public void DanhSach_HienCacKhoanThuVoiTongTienDaGiam()
+    {
+        MoForm("DK01", "SV02", "DK03", "SV01");
+        Assert.Equal("Thu phí sinh viên", f.Text);
+        Assert.Equal(2, Luoi.Rows.Count);
+        Assert.Equal("Mã đăng ký", Luoi.Columns[0].HeaderText);
+        // SV02 giam 50%: 3 DVHT x 200000 x 50%
+        Assert.Equal(300000m, Luoi.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.Equals("SV02")).Cells[8].Value);
+    }
+
+    [Fact]
+    public void Xoa_HoiTenInHoa_CoThiXoaKhongThiGiu()
+    {
+        MoForm("DK01", "SV02", "DK03", "SV01");
+        Luoi.CurrentCell = Luoi.Rows[1].Cells[0];
+        TraLoi(Nut("No"));
+        Bam("barButton_Xoa");
+        Assert.Contains("TRẦN THỊ BÌNH", daThay[0]);
+        Assert.Equal(2, Luoi.Rows.Count);
+        Assert.Equal(2, TrongDB().Count);
+
+        TraLoi(Nut("Yes"));
+        Bam("barButton_Xoa");
+        Assert.Equal(1, Luoi.Rows.Count);
+        Assert.Equal(new[] { "DK03", "SV01" }, TrongDB().Single());
+    }
+
+    [Fact]
+    public void Xoa_LoiCSDL_BaoLoiVaGiuDong()
+    {
+        MoForm("DK01", "SV02");
+        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay() + ";Password=sai";
+        TraLoi(Nut("Yes"), Nut("OK"));
+        Bam("barButton_Xoa");
+        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay();
+        Assert.Contains(LinhTinh.NgonNgu.DanhMuc.loiXoa_KhoaNgoai, daThay[1]);
+        Assert.Equal(1, Luoi.Rows.Count);
+        Assert.Single(TrongDB());
+    }
+
+    [Fact]
+    public void Dong_DongForm()
+    {
+        MoForm();
+        Bam("barButton_Dong");
+        Assert.True(f.IsDisposed);
+    }
+}
