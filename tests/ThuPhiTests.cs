@@ -63,7 +63,8 @@ public class ThuPhiTests
             daLam = tren;
             daThay.Add(tren.Text + "|" + string.Join("|", tren.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                 .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(tren))));
-            con.Dequeue()(tren);
+            Action<Form> lam = con.Dequeue();
+            tren.BeginInvoke((Action)(() => lam(tren)));
         };
         t.Start();
     }
@@ -120,5 +121,42 @@ public class ThuPhiTests
         MoForm();
         Bam("barButton_Dong");
         Assert.True(f.IsDisposed);
+    }
+
+    private static Action<Form> Nhap(string maDangKy, string maSinhVien, string dongTien)
+    {
+        return d =>
+        {
+            d.Controls["txt_MaDangKy"].Text = maDangKy;
+            d.Controls["txt_MaSinhVien"].Text = maSinhVien;
+            d.Controls["txt_DongTien"].Text = dongTien;
+            Nut("Lưu")(d);
+        };
+    }
+
+    [Fact]
+    public void Them_GhiKhoanThuVaHienTrongDanhSach()
+    {
+        MoForm("DK01", "SV02");
+        TraLoi(Nhap("DK02", "SV03", "640000"));
+        Bam("barButton_Them");
+        Assert.Equal(2, Luoi.Rows.Count);
+        // SV03 giam 20%: 4 DVHT x 250000 x 80%
+        DataGridViewRow moi = Luoi.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.Equals("SV03"));
+        Assert.Equal("Lê Văn Cường", moi.Cells[2].Value);
+        Assert.Equal(800000m, moi.Cells[8].Value);
+        Assert.Equal(640000m, moi.Cells[10].Value);
+    }
+
+    [Fact]
+    public void Them_MaSaiHaySoTienSai_BaoLoiGiuForm()
+    {
+        MoForm();
+        TraLoi(Nhap("DK02", "SV99", "640000"), Nut("OK"), Nhap("DK02", "SV03", "abc"), Nut("OK"), Nut("Đóng"));
+        Bam("barButton_Them");
+        Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[1]);
+        Assert.Contains(LinhTinh.NgonNgu.KeToan.loiDongTien, daThay[3]);
+        Assert.Empty(TrongDB());
+        Assert.Equal(0, Luoi.Rows.Count);
     }
 }
