@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using KT_CN_ThuPhiSinhVien;
 using KT_CN_ThuPhiSinhVien.QLTDHDataSetTableAdapters;
+using ClosedXML.Excel;
 using MySqlConnector;
 using Xunit;
 
@@ -158,5 +159,102 @@ public class ThuPhiTests
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiDongTien, daThay[3]);
         Assert.Empty(TrongDB());
         Assert.Equal(0, Luoi.Rows.Count);
+    }
+
+    // Cac dong ma cua so xem truoc vua mo ve: tieu de, tieu de cot, roi tung dong
+    private static string[] XemTruoc()
+    {
+        Form xem = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "PrintPreviewFormEx");
+        string[] trang = xem.Controls[0].Text.Split('\n');
+        xem.Close();
+        return trang;
+    }
+
+    [Fact]
+    public void In_XemTruocMoiDongDuoiTieuDeCot()
+    {
+        MoForm("DK01", "SV02", "DK03", "SV01");
+        Bam("barButton_In");
+        string[] trang = XemTruoc();
+        Assert.Equal(LinhTinh.NgonNgu.KeToan.prefix_ThuPhi, trang[0]);
+        Assert.StartsWith("Mã đăng ký\tMã sinh viên\tHọ tên sinh viên", trang[1]);
+        Assert.Equal(4, trang.Length);
+        Assert.StartsWith("DK03\tSV01\tNguyễn Văn An", trang[2]);
+        Assert.StartsWith("DK01\tSV02\tTrần Thị Bình", trang[3]);
+    }
+
+    [Fact]
+    public void InBienLai_ChiKhoanThuCuaSinhVienTrongHocKy()
+    {
+        MoForm("DK01", "SV01", "DK02", "SV01", "DK03", "SV01", "DK01", "SV02");
+        Luoi.CurrentCell = Luoi.Rows[1].Cells[0];
+        Bam("barButton_InBienLai");
+        string[] trang = XemTruoc();
+        Assert.Equal(LinhTinh.NgonNgu.KeToan.bienLaiThuPhi, trang[0]);
+        Assert.Equal(new[] { "DK01\tSV01", "DK02\tSV01" }, trang.Skip(2).Select(d => d.Substring(0, 9)));
+        Assert.All(trang.Skip(2), d => Assert.EndsWith("\tHK1", d));
+    }
+
+    // Tra loi hop thoai tap tin cua Mono: ghi lai ten de nghi, go duong dan vao o ten tap tin, bam Save/Open
+    private string tenDeNghi;
+    private Action<Form> ChonTap(string duongDan)
+    {
+        return d =>
+        {
+            Control[] tatCa = TatCa(d).ToArray();
+            ComboBox ten = tatCa.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
+            tenDeNghi = ten.Text;
+            ten.Text = duongDan;
+            tatCa.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        };
+    }
+
+    private static IEnumerable<Control> TatCa(Control c)
+    {
+        return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(TatCa(x)));
+    }
+
+    private string XuatRa()
+    {
+        string tap = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+        TraLoi(ChonTap(tap));
+        Bam("barButton_Xuat");
+        return tap;
+    }
+
+    [Fact]
+    public void Xuat_GhiTieuDeCotVaCacDongRaExcel()
+    {
+        MoForm("DK01", "SV02", "DK03", "SV01");
+        using (XLWorkbook tap = new XLWorkbook(XuatRa()))
+        {
+            IXLWorksheet trang = tap.Worksheet(1);
+            Assert.Equal("ThuPhi_" + DateTime.Now.ToString("yyyyMMdd") + ".xlsx", tenDeNghi);
+            Assert.Equal("Mã đăng ký", trang.Cell(1, 1).GetString());
+            Assert.Equal(3, trang.LastRowUsed().RowNumber());
+            Assert.Equal("SV02", trang.Cell(3, 2).GetString());
+            Assert.Equal(300000.0, trang.Cell(3, 9).GetDouble());
+            Assert.Equal(new DateTime(2026, 9, 1), trang.Cell(3, 10).GetDateTime());
+        }
+    }
+
+    [Fact]
+    public void Nhap_GhiLaiCacDongDaXuat_DongSaiBaoLoi()
+    {
+        MoForm("DK01", "SV02", "DK03", "SV01");
+        string tap = XuatRa();
+        using (XLWorkbook xl = new XLWorkbook(tap))
+        {
+            xl.Worksheet(1).Row(3).CopyTo(xl.Worksheet(1).Row(4));
+            xl.Worksheet(1).Cell(4, 2).Value = "SV99";
+            xl.Save();
+        }
+        f.Close();
+        MoForm();
+        TraLoi(ChonTap(tap), Nut("OK"));
+        Bam("barButton_Nhap");
+        Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[2]);
+        Assert.Equal(2, Luoi.Rows.Count);
+        Assert.Equal(new[] { "DK03|SV01", "DK01|SV02" }, TrongDB().Select(r => string.Join("|", r)));
     }
 }
