@@ -81,6 +81,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void DeleteSelectedRows()
         {
+            // An open editor would otherwise write its value into the row that moves up.
+            GridControl.EndEdit();
             foreach (DataGridViewRow dong in GridControl.SelectedRows)
                 ((DataRowView)dong.DataBoundItem).Delete();
         }

@@ -38,7 +38,7 @@ namespace DevExpress.XtraPrinting.Preview
                     {
                         string[] o = dong[i].Split('\t');
                         for (int j = 0; j < o.Length; j++)
-                            e.Graphics.DrawString(o[j], i < 2 ? dam : Font, Brushes.Black, new RectangleF(le + j * rongCot, le + i * cao, rongCot - 6, cao));
+                            e.Graphics.DrawString(o[j], i < 2 ? dam : Font, Brushes.Black, new RectangleF(le + j * rongCot, le + i * cao, i == 0 ? Width : rongCot - 6, cao));
                     }
             }
         }
