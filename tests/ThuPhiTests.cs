@@ -59,6 +59,8 @@ public class ThuPhiTests
         t.Tick += (s, e) =>
         {
             Form tren = Application.OpenForms.Cast<Form>().Last();
+            if (con.Count == 0)
+                t.Stop();
             if (tren == f || tren == daLam || con.Count == 0)
                 return;
             daLam = tren;
