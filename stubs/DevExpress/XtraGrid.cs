@@ -34,8 +34,9 @@ namespace DevExpress.XtraGrid
         // Previews every row under the visible columns' captions, titled by the view's caption.
         public void ShowPrintPreview()
         {
-            XtraPrinting.Preview.PrintPreviewFormEx.Hien(MainView.ViewCaption, CotHien.Select(c => c.HeaderText),
-                Rows.Cast<DataGridViewRow>().Select(r => CotHien.Select(c => r.Cells[c.Index].FormattedValue)));
+            DataGridViewColumn[] cot = CotHien.ToArray();
+            XtraPrinting.Preview.PrintPreviewFormEx.Hien(MainView.ViewCaption, cot.Select(c => c.HeaderText),
+                Rows.Cast<DataGridViewRow>().Select(r => cot.Select(c => r.Cells[c.Index].FormattedValue)));
         }
     }
 }
