@@ -15,11 +15,7 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; private set; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public class BarManager : Component, ISupportInitialize
     {
@@ -89,7 +85,7 @@ namespace DevExpress.XtraBars
         public void PerformClick()
         {
             if (ItemClick != null)
-                ItemClick(this, new ItemClickEventArgs(this));
+                ItemClick(this, new ItemClickEventArgs());
         }
     }
 
