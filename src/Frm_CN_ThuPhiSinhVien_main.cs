@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LinhTinh;
+using MySqlConnector;
 using KT_CN_ThuPhiSinhVien.QLTDHDataSetTableAdapters;
 
 namespace KT_CN_ThuPhiSinhVien
@@ -81,11 +82,15 @@ namespace KT_CN_ThuPhiSinhVien
                                 // list.
                                 gridView1.DeleteSelectedRows();
                             }
-                            catch
+                            catch (MySqlException loi) when (loi.ErrorCode == MySqlErrorCode.RowIsReferenced2)
                             {
-                                // Every exception from the delete is reported with the foreign key
-                                // message, whatever its cause.
+                                // Only a foreign key error gets the foreign key message; any other
+                                // cause is shown with its own message below.
                                 MessageBox.Show(NgonNgu.DanhMuc.loiXoa_KhoaNgoai, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                            catch (Exception loi)
+                            {
+                                MessageBox.Show(loi.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             break;
                         }
@@ -101,11 +106,12 @@ namespace KT_CN_ThuPhiSinhVien
         {
             try
             {
-                // Any printing failure is swallowed, and the user gets no message.
+                // A printing failure is shown to the user with its message.
                 In.InDS(gridControl1, NgonNgu.KeToan.prefix_ThuPhi);
             }
-            catch
+            catch (Exception loi)
             {
+                MessageBox.Show(loi.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -177,8 +183,9 @@ namespace KT_CN_ThuPhiSinhVien
                 rp.ShowPreview();
 
             }
-            catch
+            catch (Exception loi)
             {
+                MessageBox.Show(loi.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -18,15 +18,26 @@ public class ThuPhiTests
     private void MoForm(params string[] khoanThu)
     {
         f = new Frm_CN_ThuPhiSinhVien_main();
-        using (MySqlConnection kn = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
-        {
-            kn.Open();
-            new MySqlCommand("DELETE FROM ThuPhiSinhVien", kn).ExecuteNonQuery();
-        }
+        ChayLenh("DELETE FROM ThuPhiSinhVien");
         for (int i = 0; i < khoanThu.Length; i += 2)
             new QueriesTableAdapter().KeToan_ThuPhiSinhVien_insert(khoanThu[i], khoanThu[i + 1], new DateTime(2026, 9, 1), 100000);
         f.Show();
         Application.DoEvents();
+    }
+
+    private static void ChayLenh(string lenh)
+    {
+        using (MySqlConnection kn = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
+        {
+            kn.Open();
+            new MySqlCommand(lenh, kn).ExecuteNonQuery();
+        }
+    }
+
+    // Chuoi ket noi sai mat khau: loi CSDL khong phai loi khoa; false tra lai chuoi dung
+    private static void MatKhauSai(bool sai)
+    {
+        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay() + (sai ? ";Password=sai" : "");
     }
 
     private T Truong<T>(object o, string ten)
@@ -106,14 +117,22 @@ public class ThuPhiTests
     }
 
     [Fact]
-    public void Xoa_LoiCSDL_BaoLoiVaGiuDong()
+    public void Xoa_LoiCSDL_BaoDungNguyenNhanVaGiuDong()
     {
         MoForm("DK01", "SV02");
-        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay() + ";Password=sai";
+        MatKhauSai(true);
         TraLoi(Nut("Yes"), Nut("OK"));
         Bam("barButton_Xoa");
-        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay();
-        Assert.Contains(LinhTinh.NgonNgu.DanhMuc.loiXoa_KhoaNgoai, daThay[1]);
+        MatKhauSai(false);
+        Assert.Contains("Access denied", daThay[1]);
+
+        // Khoan thu dang duoc bang khac tham chieu: loi khoa ngoai
+        ChayLenh("CREATE TABLE ThamChieu (MaDangKy VARCHAR(10), MaSinhVien VARCHAR(10), FOREIGN KEY (MaDangKy, MaSinhVien) " +
+                 "REFERENCES ThuPhiSinhVien (MaDangKy, MaSinhVien)); INSERT INTO ThamChieu VALUES ('DK01', 'SV02')");
+        TraLoi(Nut("Yes"), Nut("OK"));
+        Bam("barButton_Xoa");
+        ChayLenh("DROP TABLE ThamChieu");
+        Assert.Contains(LinhTinh.NgonNgu.DanhMuc.loiXoa_KhoaNgoai, daThay[3]);
         Assert.Equal(1, Luoi.Rows.Count);
         Assert.Single(TrongDB());
     }
@@ -195,6 +214,12 @@ public class ThuPhiTests
         Assert.Equal(LinhTinh.NgonNgu.KeToan.bienLaiThuPhi, trang[0]);
         Assert.Equal(new[] { "DK01\tSV01", "DK02\tSV01" }, trang.Skip(2).Select(d => d.Substring(0, 9)));
         Assert.All(trang.Skip(2), d => Assert.EndsWith("\tHK1", d));
+
+        MatKhauSai(true);
+        TraLoi(Nut("OK"));
+        Bam("barButton_InBienLai");
+        MatKhauSai(false);
+        Assert.Contains("Access denied", daThay[0]);
     }
 
     // Tra loi hop thoai tap tin cua Mono: ghi lai ten de nghi, go duong dan vao o ten tap tin, bam Save/Open
