@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using LinhTinh;
+using MySqlConnector;
 using KT_CN_ThuPhiSinhVien.QLTDHDataSetTableAdapters;
 
 namespace KT_CN_ThuPhiSinhVien
@@ -35,9 +36,13 @@ namespace KT_CN_ThuPhiSinhVien
                 new QueriesTableAdapter().KeToan_ThuPhiSinhVien_insert(txt_MaDangKy.Text, txt_MaSinhVien.Text, dtp_NgayDong.Value.Date, dongTien);
                 this.Close();
             }
-            catch
+            catch (MySqlException loi) when (loi.ErrorCode == MySqlErrorCode.NoReferencedRow2 || loi.ErrorCode == MySqlErrorCode.DuplicateKeyEntry)
             {
                 MessageBox.Show(NgonNgu.KeToan.loiThem, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (Exception loi)
+            {
+                MessageBox.Show(loi.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

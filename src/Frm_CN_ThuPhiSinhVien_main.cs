@@ -151,9 +151,13 @@ namespace KT_CN_ThuPhiSinhVien
                     them.KeToan_ThuPhiSinhVien_insert(dong[colMaDangKy1.Caption].ToString(), dong[colMaSinhVien1.Caption].ToString(),
                         Convert.ToDateTime(dong[colNgayDong1.Caption]), Convert.ToDecimal(dong[colDongTien1.Caption]));
                 }
-                catch
+                catch (MySqlException loi) when (loi.ErrorCode == MySqlErrorCode.NoReferencedRow2 || loi.ErrorCode == MySqlErrorCode.DuplicateKeyEntry)
                 {
                     MessageBox.Show(NgonNgu.KeToan.loiThem, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                catch (Exception loi)
+                {
+                    MessageBox.Show(loi.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             Frm_CN_ThuPhiSinhVien_main_Load(sender, e);

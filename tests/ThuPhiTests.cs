@@ -174,10 +174,12 @@ public class ThuPhiTests
     public void Them_MaSaiHaySoTienSai_BaoLoiGiuForm()
     {
         MoForm();
-        TraLoi(Nhap("DK02", "SV99", "640000"), Nut("OK"), Nhap("DK02", "SV03", "abc"), Nut("OK"), Nut("Đóng"));
+        TraLoi(Nhap("DK02", "SV99", "640000"), Nut("OK"), Nhap("DK02", "SV03", "abc"), Nut("OK"),
+               d => { MatKhauSai(true); Nhap("DK02", "SV03", "640000")(d); }, d => { MatKhauSai(false); Nut("OK")(d); }, Nut("Đóng"));
         Bam("barButton_Them");
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[1]);
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiDongTien, daThay[3]);
+        Assert.Contains("Access denied", daThay[5]);
         Assert.Empty(TrongDB());
         Assert.Equal(0, Luoi.Rows.Count);
     }
@@ -283,5 +285,10 @@ public class ThuPhiTests
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[2]);
         Assert.Equal(2, Luoi.Rows.Count);
         Assert.Equal(new[] { "DK03|SV01", "DK01|SV02" }, TrongDB().Select(r => string.Join("|", r)));
+
+        MatKhauSai(true);
+        TraLoi(ChonTap(tap), Nut("OK"), Nut("OK"), d => { MatKhauSai(false); Nut("OK")(d); });
+        Bam("barButton_Nhap");
+        Assert.Contains("Access denied", daThay[4]);
     }
 }
