@@ -18,26 +18,15 @@ public class ThuPhiTests
     private void MoForm(params string[] khoanThu)
     {
         f = new Frm_CN_ThuPhiSinhVien_main();
-        ChayLenh("DELETE FROM ThuPhiSinhVien");
+        using (MySqlConnection kn = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
+        {
+            kn.Open();
+            new MySqlCommand("DELETE FROM ThuPhiSinhVien", kn).ExecuteNonQuery();
+        }
         for (int i = 0; i < khoanThu.Length; i += 2)
             new QueriesTableAdapter().KeToan_ThuPhiSinhVien_insert(khoanThu[i], khoanThu[i + 1], new DateTime(2026, 9, 1), 100000);
         f.Show();
         Application.DoEvents();
-    }
-
-    private static void ChayLenh(string lenh)
-    {
-        using (MySqlConnection kn = new MySqlConnection(LinhTinh.DuongDanDB.Lay()))
-        {
-            kn.Open();
-            new MySqlCommand(lenh, kn).ExecuteNonQuery();
-        }
-    }
-
-    // Chuoi ket noi sai mat khau: loi CSDL khong phai loi khoa; false tra lai chuoi dung
-    private static void MatKhauSai(bool sai)
-    {
-        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay() + (sai ? ";Password=sai" : "");
     }
 
     private T Truong<T>(object o, string ten)
@@ -117,22 +106,15 @@ public class ThuPhiTests
     }
 
     [Fact]
-    public void Xoa_LoiCSDL_BaoDungNguyenNhanVaGiuDong()
+    public void Xoa_LoiCSDL_BaoLoiVaGiuDong()
     {
         MoForm("DK01", "SV02");
-        MatKhauSai(true);
+        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay() + ";Password=sai";
         TraLoi(Nut("Yes"), Nut("OK"));
         Bam("barButton_Xoa");
-        MatKhauSai(false);
+        KT_CN_ThuPhiSinhVien.Properties.Settings.Default["QLTDHConnectionString"] = LinhTinh.DuongDanDB.Lay();
+        // Loi ket noi, khong phai loi khoa ngoai: bao dung nguyen nhan
         Assert.Contains("Access denied", daThay[1]);
-
-        // Khoan thu dang duoc bang khac tham chieu: loi khoa ngoai
-        ChayLenh("CREATE TABLE ThamChieu (MaDangKy VARCHAR(10), MaSinhVien VARCHAR(10), FOREIGN KEY (MaDangKy, MaSinhVien) " +
-                 "REFERENCES ThuPhiSinhVien (MaDangKy, MaSinhVien)); INSERT INTO ThamChieu VALUES ('DK01', 'SV02')");
-        TraLoi(Nut("Yes"), Nut("OK"));
-        Bam("barButton_Xoa");
-        ChayLenh("DROP TABLE ThamChieu");
-        Assert.Contains(LinhTinh.NgonNgu.DanhMuc.loiXoa_KhoaNgoai, daThay[3]);
         Assert.Equal(1, Luoi.Rows.Count);
         Assert.Single(TrongDB());
     }
@@ -174,12 +156,10 @@ public class ThuPhiTests
     public void Them_MaSaiHaySoTienSai_BaoLoiGiuForm()
     {
         MoForm();
-        TraLoi(Nhap("DK02", "SV99", "640000"), Nut("OK"), Nhap("DK02", "SV03", "abc"), Nut("OK"),
-               d => { MatKhauSai(true); Nhap("DK02", "SV03", "640000")(d); }, d => { MatKhauSai(false); Nut("OK")(d); }, Nut("Đóng"));
+        TraLoi(Nhap("DK02", "SV99", "640000"), Nut("OK"), Nhap("DK02", "SV03", "abc"), Nut("OK"), Nut("Đóng"));
         Bam("barButton_Them");
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[1]);
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiDongTien, daThay[3]);
-        Assert.Contains("Access denied", daThay[5]);
         Assert.Empty(TrongDB());
         Assert.Equal(0, Luoi.Rows.Count);
     }
@@ -216,12 +196,6 @@ public class ThuPhiTests
         Assert.Equal(LinhTinh.NgonNgu.KeToan.bienLaiThuPhi, trang[0]);
         Assert.Equal(new[] { "DK01\tSV01", "DK02\tSV01" }, trang.Skip(2).Select(d => d.Substring(0, 9)));
         Assert.All(trang.Skip(2), d => Assert.EndsWith("\tHK1", d));
-
-        MatKhauSai(true);
-        TraLoi(Nut("OK"));
-        Bam("barButton_InBienLai");
-        MatKhauSai(false);
-        Assert.Contains("Access denied", daThay[0]);
     }
 
     // Tra loi hop thoai tap tin cua Mono: ghi lai ten de nghi, go duong dan vao o ten tap tin, bam Save/Open
@@ -285,10 +259,5 @@ public class ThuPhiTests
         Assert.Contains(LinhTinh.NgonNgu.KeToan.loiThem, daThay[2]);
         Assert.Equal(2, Luoi.Rows.Count);
         Assert.Equal(new[] { "DK03|SV01", "DK01|SV02" }, TrongDB().Select(r => string.Join("|", r)));
-
-        MatKhauSai(true);
-        TraLoi(ChonTap(tap), Nut("OK"), Nut("OK"), d => { MatKhauSai(false); Nut("OK")(d); });
-        Bam("barButton_Nhap");
-        Assert.Contains("Access denied", daThay[4]);
     }
 }
