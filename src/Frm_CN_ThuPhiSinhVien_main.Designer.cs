@@ -18,7 +18,7 @@ namespace KT_CN_ThuPhiSinhVien
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_CN_ThuPhiSinhVien_main));
             this.barManager2 = new DevExpress.XtraBars.BarManager(this.components);
-            this.barButtonItem_In = new DevExpress.XtraBars.Bar();
+            this.bar_MenuChinh = new DevExpress.XtraBars.Bar();
             this.barButton_Them = new DevExpress.XtraBars.BarButtonItem();
             this.barButton_Xoa = new DevExpress.XtraBars.BarButtonItem();
             this.barButton_In = new DevExpress.XtraBars.BarButtonItem();
@@ -72,7 +72,7 @@ namespace KT_CN_ThuPhiSinhVien
             // barManager2
             // 
             this.barManager2.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
-            this.barButtonItem_In,
+            this.bar_MenuChinh,
             this.bar6});
             this.barManager2.DockControls.Add(this.barDockControl1);
             this.barManager2.DockControls.Add(this.barDockControl2);
@@ -88,17 +88,17 @@ namespace KT_CN_ThuPhiSinhVien
             this.barButton_Them,
             this.barButton_Dong,
             this.barButton_InBienLai});
-            this.barManager2.MainMenu = this.barButtonItem_In;
+            this.barManager2.MainMenu = this.bar_MenuChinh;
             this.barManager2.MaxItemId = 12;
             this.barManager2.StatusBar = this.bar6;
             // 
-            // barButtonItem_In
+            // bar_MenuChinh
             // 
-            this.barButtonItem_In.BarName = "Main menu";
-            this.barButtonItem_In.DockCol = 0;
-            this.barButtonItem_In.DockRow = 0;
-            this.barButtonItem_In.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
-            this.barButtonItem_In.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.bar_MenuChinh.BarName = "Main menu";
+            this.bar_MenuChinh.DockCol = 0;
+            this.bar_MenuChinh.DockRow = 0;
+            this.bar_MenuChinh.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar_MenuChinh.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_Them, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_Xoa, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_In, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
@@ -106,9 +106,9 @@ namespace KT_CN_ThuPhiSinhVien
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_Xuat, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_Nhap, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
             new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButton_Dong, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph)});
-            this.barButtonItem_In.OptionsBar.MultiLine = true;
-            this.barButtonItem_In.OptionsBar.UseWholeRow = true;
-            this.barButtonItem_In.Text = "Main menu";
+            this.bar_MenuChinh.OptionsBar.MultiLine = true;
+            this.bar_MenuChinh.OptionsBar.UseWholeRow = true;
+            this.bar_MenuChinh.Text = "Main menu";
             // 
             // barButton_Them
             // 
@@ -462,7 +462,7 @@ namespace KT_CN_ThuPhiSinhVien
         }
 
         private DevExpress.XtraBars.BarManager barManager2;
-        private DevExpress.XtraBars.Bar barButtonItem_In;
+        private DevExpress.XtraBars.Bar bar_MenuChinh;
         private DevExpress.XtraBars.BarButtonItem barButton_Them;
         private DevExpress.XtraBars.BarButtonItem barButton_Xoa;
         private DevExpress.XtraBars.BarButtonItem barButton_In;
