@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 
 namespace LinhTinh
 {
@@ -8,7 +7,7 @@ namespace LinhTinh
         //Xem truoc khi in tat ca cac dong cua luoi, tieu de la ten ban in
         public static void InDS(GridControl luoi, string tieuDe)
         {
-            ((BaseView)luoi.MainView).ViewCaption = tieuDe;
+            luoi.MainView.ViewCaption = tieuDe;
             luoi.ShowPrintPreview();
         }
     }
